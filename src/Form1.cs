@@ -24,6 +24,8 @@ namespace 線稿抽取測試0003
 		{
 			Image savepic;
 			savepic = PictureBox1.Image;
+			if (savepic == null)
+				return;
 			SaveFileDialog savefiledialog1 = new SaveFileDialog();
 			savefiledialog1.Filter = "圖片檔 (*.png;*.jpg;*.bmp;*.gif)|*.png;*.jpg;*.bmp;*.gif";
 			if (savefiledialog1.ShowDialog() == DialogResult.OK)
@@ -48,10 +50,13 @@ namespace 線稿抽取測試0003
 		{
 			try
 			{
-				// When the clipboard holds no image, GetImage returns null. PictureBox1 is then
-				// cleared, and the Width read throws into the empty catch.
+				// When the clipboard holds no image, GetImage returns null and the picture shown
+				// stays as it is.
 				Image bmpimg = Clipboard.GetImage();
+				if (bmpimg == null)
+					return;
 				PictureBox1.Image = bmpimg;
+				PictureBox4.Image = bmpimg;
 				int w;
 				int h;
 				w = bmpimg.Width;
@@ -229,6 +234,7 @@ namespace 線稿抽取測試0003
 					inbm.UnlockBits(inbmpdata);
 					Marshal.Copy(outrgbValues, 0, outparr, outbytes);
 					outbm.UnlockBits(outbmpdata);
+					outbm.Dispose();
 					PictureBox2.Image = inbm;
 				}
 				catch (SystemException)
@@ -346,6 +352,7 @@ namespace 線稿抽取測試0003
 				inbm.UnlockBits(inbmpdata);
 				Marshal.Copy(outrgbValues, 0, outparr, outbytes);
 				outbm.UnlockBits(outbmpdata);
+				outbm.Dispose();
 				PictureBox2.Image = inbm;
 			}
 			catch (SystemException)
@@ -474,6 +481,7 @@ namespace 線稿抽取測試0003
 				inbm.UnlockBits(inbmpdata);
 				Marshal.Copy(outrgbValues, 0, outparr, outbytes);
 				outbm.UnlockBits(outbmpdata);
+				outbm.Dispose();
 				PictureBox1.Image = inbm;
 			}
 			catch (SystemException)
@@ -487,7 +495,7 @@ namespace 線稿抽取測試0003
 			OpenFileDialog1.Filter = "圖片檔 (*.png;*.jpg;*.bmp;*.gif;*.tif)|*.png;*.jpg;*.bmp;*.gif;*.tif";
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 			{
-				Bitmap bmpimg = new Bitmap(OpenFileDialog1.FileName);
+				Bitmap bmpimg = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(OpenFileDialog1.FileName)));
 				int w = 0;
 				w = bmpimg.Width;
 				int h = 0;

@@ -129,10 +129,14 @@ namespace 線稿抽取測試0003
 		[Fact]
 		public void SaveWritesTheDrawing()
 		{
-			Click(form.輸入圖片ToolStripMenuItem, Picture(300, 200));
-			form.抽取線稿ToolStripMenuItem.PerformClick();
 			string path = Path.Combine(folder, "saved.png");
 			File.Delete(path);
+			// With no picture shown, no dialog opens and nothing is written.
+			Assert.Equal(0, Click(form.輸出圖片ToolStripMenuItem, path));
+			Assert.False(File.Exists(path));
+
+			Click(form.輸入圖片ToolStripMenuItem, Picture(300, 200));
+			form.抽取線稿ToolStripMenuItem.PerformClick();
 			Assert.Equal(1, Click(form.輸出圖片ToolStripMenuItem, path));
 			using (Bitmap saved = new Bitmap(path))
 			{
@@ -152,12 +156,13 @@ namespace 線稿抽取測試0003
 		}
 
 		[Fact]
-		public void PasteFromEmptyClipboardClearsTheBox()
+		public void PasteFromEmptyClipboardKeepsThePicture()
 		{
 			Click(form.輸入圖片ToolStripMenuItem, Picture(300, 200));
+			Image shown = form.PictureBox1.Image;
 			Clipboard.Clear();
 			form.貼上圖片ToolStripMenuItem.PerformClick();
-			Assert.Null(form.PictureBox1.Image);
+			Assert.Same(shown, form.PictureBox1.Image);
 		}
 	}
 }
