@@ -62,8 +62,8 @@ namespace 線稿抽取測試0003
 				w = bmpimg.Width;
 				h = bmpimg.Height;
 				PictureBox1.Size = new Size(w, h);
-				rrrr = w;
-				tttt = h;
+				imageWidth = w;
+				imageHeight = h;
 			}
 			catch
 			{
@@ -74,32 +74,32 @@ namespace 線稿抽取測試0003
 		/// Natural size of the last loaded or pasted image, used as the base for the zoom items.
 		/// Both stay 0 until an image arrives, so zooming earlier collapses the box.
 		/// </summary>
-		private int rrrr;
-		private int tttt;
+		private int imageWidth;
+		private int imageHeight;
 
 		private void ToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
-			PictureBox1.Width = rrrr;
-			PictureBox1.Height = tttt;
+			PictureBox1.Width = imageWidth;
+			PictureBox1.Height = imageHeight;
 		}
 
 		private void ToolStripMenuItem3_Click(object sender, EventArgs e)
 		{
-			PictureBox1.Width = rrrr / 2;
-			PictureBox1.Height = tttt / 2;
+			PictureBox1.Width = imageWidth / 2;
+			PictureBox1.Height = imageHeight / 2;
 		}
 
 		private void ToolStripMenuItem4_Click(object sender, EventArgs e)
 		{
-			PictureBox1.Width = rrrr / 4;
-			PictureBox1.Height = tttt / 4;
+			PictureBox1.Width = imageWidth / 4;
+			PictureBox1.Height = imageHeight / 4;
 		}
 
 		private void ToolStripMenuItem5_Click(object sender, EventArgs e)
 		{
 			// Integer division truncates: a 1001-pixel width at 12.5% gives 125.
-			PictureBox1.Width = rrrr / 8;
-			PictureBox1.Height = tttt / 8;
+			PictureBox1.Width = imageWidth / 8;
+			PictureBox1.Height = imageHeight / 8;
 		}
 
 		/// <summary>
@@ -513,8 +513,8 @@ namespace 線稿抽取測試0003
 					PictureBox3.Image = bmpimg;
 					PictureBox4.Image = bmpimg;
 					PictureBox1.Size = new Size(w, h);
-					rrrr = w;
-					tttt = h;
+					imageWidth = w;
+					imageHeight = h;
 				}
 			}
 		}
