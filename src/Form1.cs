@@ -156,9 +156,9 @@ namespace 線稿抽取測試0003
 					inw = inbm.Width;
 					int last;
 					last = bytes;
-					int colorBlue;
-					int colorGreen;
 					int colorRed;
+					int colorGreen;
+					int colorBlue;
 					int color = 0;
 					int Radius;
 					int pix;
@@ -170,9 +170,9 @@ namespace 線稿抽取測試0003
 					// inside the buffer. Pixels outside this range keep their input values.
 					for (int i = inw * Radius * 4 + Radius * 4, loopTo1 = last - 4 - inw * Radius * 4 - Radius * 4; i <= loopTo1; i += 4)
 					{
-						colorRed = 0;
-						colorGreen = 0;
 						colorBlue = 0;
+						colorGreen = 0;
+						colorRed = 0;
 
 						for (int ii = 0, loopTo2 = pix - 1; ii <= loopTo2; ii++)
 						{
@@ -180,18 +180,18 @@ namespace 線稿抽取測試0003
 							{
 								// Offsets run from +Radius down to -Radius rows and columns around
 								// i.
-								colorRed += outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4];
+								colorBlue += outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4];
 								colorGreen += outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4 + 1];
-								colorBlue += outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4 + 2];
+								colorRed += outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4 + 2];
 							}
 						}
 
-						colorRed = colorRed / (pix * pix);
-						colorGreen = colorGreen / (pix * pix);
 						colorBlue = colorBlue / (pix * pix);
-						if (colorRed > 255)
+						colorGreen = colorGreen / (pix * pix);
+						colorRed = colorRed / (pix * pix);
+						if (colorBlue > 255)
 						{
-							colorRed = 255;
+							colorBlue = 255;
 						}
 
 						if (colorGreen > 255)
@@ -199,19 +199,9 @@ namespace 線稿抽取測試0003
 							colorGreen = 255;
 						}
 
-						if (colorBlue > 255)
+						if (colorRed > 255)
 						{
-							colorBlue = 255;
-						}
-
-						if (colorRed < 0)
-						{
-							colorRed = 0;
-						}
-
-						if (colorGreen < 0)
-						{
-							colorGreen = 0;
+							colorRed = 255;
 						}
 
 						if (colorBlue < 0)
@@ -219,14 +209,24 @@ namespace 線稿抽取測試0003
 							colorBlue = 0;
 						}
 
+						if (colorGreen < 0)
+						{
+							colorGreen = 0;
+						}
+
+						if (colorRed < 0)
+						{
+							colorRed = 0;
+						}
+
 						if (color > 255)
 						{
 							color = 255;
 						}
 
-						rgbValues[i] = Convert.ToByte(colorRed);
+						rgbValues[i] = Convert.ToByte(colorBlue);
 						rgbValues[i + 1] = Convert.ToByte(colorGreen);
-						rgbValues[i + 2] = Convert.ToByte(colorBlue);
+						rgbValues[i + 2] = Convert.ToByte(colorRed);
 					}
 
 					GC.Collect();
@@ -273,79 +273,79 @@ namespace 線稿抽取測試0003
 				byte[] outrgbValues = new byte[outbytes];
 				Marshal.Copy(outparr, outrgbValues, 0, outbytes);
 
-				int colorBlue = 0;
-				int colorGreen = 0;
 				int colorRed = 0;
+				int colorGreen = 0;
+				int colorBlue = 0;
 				// Weight clr/10 goes to the original and (10-clr)/10 to the blur, so clr 1 keeps
 				// 90% blur.
 				for (int i = 0, loopTo4 = bytes - 4; i <= loopTo4; i += 4)
 				{
 					if (clr == 1)
 					{
-						colorRed = rgbValues[i] / 10 + outrgbValues[i] * 9 / 10;
+						colorBlue = rgbValues[i] / 10 + outrgbValues[i] * 9 / 10;
 						colorGreen = rgbValues[i + 1] / 10 + outrgbValues[i + 1] * 9 / 10;
-						colorBlue = rgbValues[i + 2] / 10 + outrgbValues[i + 2] * 9 / 10;
+						colorRed = rgbValues[i + 2] / 10 + outrgbValues[i + 2] * 9 / 10;
 					}
 					else if (clr == 2)
 					{
-						colorRed = rgbValues[i] * 2 / 10 + outrgbValues[i] * 8 / 10;
+						colorBlue = rgbValues[i] * 2 / 10 + outrgbValues[i] * 8 / 10;
 						colorGreen = rgbValues[i + 1] * 2 / 10 + outrgbValues[i + 1] * 8 / 10;
-						colorBlue = rgbValues[i + 2] * 2 / 10 + outrgbValues[i + 2] * 8 / 10;
+						colorRed = rgbValues[i + 2] * 2 / 10 + outrgbValues[i + 2] * 8 / 10;
 					}
 					else if (clr == 3)
 					{
-						colorRed = rgbValues[i] * 3 / 10 + outrgbValues[i] * 7 / 10;
+						colorBlue = rgbValues[i] * 3 / 10 + outrgbValues[i] * 7 / 10;
 						colorGreen = rgbValues[i + 1] * 3 / 10 + outrgbValues[i + 1] * 7 / 10;
-						colorBlue = rgbValues[i + 2] * 3 / 10 + outrgbValues[i + 2] * 7 / 10;
+						colorRed = rgbValues[i + 2] * 3 / 10 + outrgbValues[i + 2] * 7 / 10;
 					}
 					else if (clr == 4)
 					{
-						colorRed = rgbValues[i] * 4 / 10 + outrgbValues[i] * 6 / 10;
+						colorBlue = rgbValues[i] * 4 / 10 + outrgbValues[i] * 6 / 10;
 						colorGreen = rgbValues[i + 1] * 4 / 10 + outrgbValues[i + 1] * 6 / 10;
-						colorBlue = rgbValues[i + 2] * 4 / 10 + outrgbValues[i + 2] * 6 / 10;
+						colorRed = rgbValues[i + 2] * 4 / 10 + outrgbValues[i + 2] * 6 / 10;
 					}
 					else if (clr == 5)
 					{
-						colorRed = rgbValues[i] * 5 / 10 + outrgbValues[i] * 5 / 10;
+						colorBlue = rgbValues[i] * 5 / 10 + outrgbValues[i] * 5 / 10;
 						colorGreen = rgbValues[i + 1] * 5 / 10 + outrgbValues[i + 1] * 5 / 10;
-						colorBlue = rgbValues[i + 2] * 5 / 10 + outrgbValues[i + 2] * 5 / 10;
+						colorRed = rgbValues[i + 2] * 5 / 10 + outrgbValues[i + 2] * 5 / 10;
 					}
 					else if (clr == 6)
 					{
-						colorRed = rgbValues[i] * 6 / 10 + outrgbValues[i] * 4 / 10;
+						colorBlue = rgbValues[i] * 6 / 10 + outrgbValues[i] * 4 / 10;
 						colorGreen = rgbValues[i + 1] * 6 / 10 + outrgbValues[i + 1] * 4 / 10;
-						colorBlue = rgbValues[i + 2] * 6 / 10 + outrgbValues[i + 2] * 4 / 10;
+						colorRed = rgbValues[i + 2] * 6 / 10 + outrgbValues[i + 2] * 4 / 10;
 					}
 					else if (clr == 7)
 					{
-						colorRed = rgbValues[i] * 7 / 10 + outrgbValues[i] * 3 / 10;
+						colorBlue = rgbValues[i] * 7 / 10 + outrgbValues[i] * 3 / 10;
 						colorGreen = rgbValues[i + 1] * 7 / 10 + outrgbValues[i + 1] * 3 / 10;
-						colorBlue = rgbValues[i + 2] * 7 / 10 + outrgbValues[i + 2] * 3 / 10;
+						colorRed = rgbValues[i + 2] * 7 / 10 + outrgbValues[i + 2] * 3 / 10;
 					}
 					else if (clr == 8)
 					{
-						colorRed = rgbValues[i] * 8 / 10 + outrgbValues[i] * 2 / 10;
+						colorBlue = rgbValues[i] * 8 / 10 + outrgbValues[i] * 2 / 10;
 						colorGreen = rgbValues[i + 1] * 8 / 10 + outrgbValues[i + 1] * 2 / 10;
-						colorBlue = rgbValues[i + 2] * 8 / 10 + outrgbValues[i + 2] * 2 / 10;
+						colorRed = rgbValues[i + 2] * 8 / 10 + outrgbValues[i + 2] * 2 / 10;
 					}
 					else if (clr == 9)
 					{
-						colorRed = rgbValues[i] * 9 / 10 + outrgbValues[i] / 10;
+						colorBlue = rgbValues[i] * 9 / 10 + outrgbValues[i] / 10;
 						colorGreen = rgbValues[i + 1] * 9 / 10 + outrgbValues[i + 1] / 10;
-						colorBlue = rgbValues[i + 2] * 9 / 10 + outrgbValues[i + 2] / 10;
+						colorRed = rgbValues[i + 2] * 9 / 10 + outrgbValues[i + 2] / 10;
 					}
 					else if (clr == 10)
 					{
-						colorRed = rgbValues[i];
+						colorBlue = rgbValues[i];
 						colorGreen = rgbValues[i + 1];
-						colorBlue = rgbValues[i + 2];
+						colorRed = rgbValues[i + 2];
 					}
 
 					// Each weighted term is truncated on its own, so the sum stays at or below
 					// 255: at clr 3 with both inputs 255, 76 + 178 = 254.
-					rgbValues[i] = Convert.ToByte(colorRed);
+					rgbValues[i] = Convert.ToByte(colorBlue);
 					rgbValues[i + 1] = Convert.ToByte(colorGreen);
-					rgbValues[i + 2] = Convert.ToByte(colorBlue);
+					rgbValues[i + 2] = Convert.ToByte(colorRed);
 				}
 
 				Marshal.Copy(rgbValues, 0, parr, bytes);
@@ -394,9 +394,9 @@ namespace 線稿抽取測試0003
 				inw = inbm.Width;
 				int last;
 				last = bytes;
-				int colorBlue;
-				int colorGreen;
 				int colorRed;
+				int colorGreen;
+				int colorBlue;
 				int color;
 				int Radius;
 				int pix;
@@ -412,68 +412,67 @@ namespace 線稿抽取測試0003
 				}
 				for (int i = inw * Radius * 4 + Radius * 4, loopTo4 = last - 4 - inw * Radius * 4 - Radius * 4; i <= loopTo4; i += 4)
 				{
-					colorRed = 0;
-					colorGreen = 0;
 					colorBlue = 0;
+					colorGreen = 0;
+					colorRed = 0;
 					for (int ii = 0, loopTo5 = pix - 1; ii <= loopTo5; ii++)
 						for (int iii = 0, loopTo6 = pix - 1; iii <= loopTo6; iii++)
 						{
-							colorRed = colorRed + outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4];
+							colorBlue = colorBlue + outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4];
 							colorGreen = colorGreen + outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4 + 1];
-							colorBlue = colorBlue + outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4 + 2];
+							colorRed = colorRed + outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4 + 2];
 						}
 					// Sums the window, then subtracts the centre once and pix² times more. Flat
 					// areas go negative and clamp to 0: all 200 with pix 3 gives 1600 − 1800 =
 					// −200. A centre of 50 among 200s gives 1600 − 450 = 1150, clamped to 255.
-					colorRed = colorRed - outrgbValues[i] + outrgbValues[i] * -(pix * pix);
+					colorBlue = colorBlue - outrgbValues[i] + outrgbValues[i] * -(pix * pix);
 					colorGreen = colorGreen - outrgbValues[i + 1] + outrgbValues[i + 1] * -(pix * pix);
-					colorBlue = colorBlue - outrgbValues[i + 2] + outrgbValues[i + 2] * -(pix * pix);
-					if (colorRed > 255)
+					colorRed = colorRed - outrgbValues[i + 2] + outrgbValues[i + 2] * -(pix * pix);
+					if (colorBlue > 255)
 					{
-						colorRed = 255;
+						colorBlue = 255;
 					}
 					if (colorGreen > 255)
 					{
 						colorGreen = 255;
 					}
-					if (colorBlue > 255)
+					if (colorRed > 255)
 					{
-						colorBlue = 255;
-					}
-					if (colorRed < 0)
-					{
-						colorRed = 0;
-					}
-					if (colorGreen < 0)
-					{
-						colorGreen = 0;
+						colorRed = 255;
 					}
 					if (colorBlue < 0)
 					{
 						colorBlue = 0;
 					}
-					// The three channels are weighted equally, so their byte order does not matter
-					// here.
-					color = (colorRed + colorGreen + colorBlue) / 3;
-					if (color > 255)
+					if (colorGreen < 0)
 					{
-						color = 255;
-					}
-					colorRed = color;
-					colorRed = colorval[colorRed];
-					if (colorRed > 255)
-					{
-						colorRed = 255;
+						colorGreen = 0;
 					}
 					if (colorRed < 0)
 					{
 						colorRed = 0;
 					}
+					// The three channels are weighted equally, so their byte order does not matter
+					// here.
+					color = (colorBlue + colorGreen + colorRed) / 3;
+					if (color > 255)
+					{
+						color = 255;
+					}
+					color = colorval[color];
+					if (color > 255)
+					{
+						color = 255;
+					}
+					if (color < 0)
+					{
+						color = 0;
+					}
 					// Inverted so a strong response is dark: flat areas come out 255, and edges go
 					// toward 0.
-					rgbValues[i] = Convert.ToByte(255 - colorRed);
-					rgbValues[i + 1] = Convert.ToByte(255 - colorRed);
-					rgbValues[i + 2] = Convert.ToByte(255 - colorRed);
+					rgbValues[i] = Convert.ToByte(255 - color);
+					rgbValues[i + 1] = Convert.ToByte(255 - color);
+					rgbValues[i + 2] = Convert.ToByte(255 - color);
 				}
 
 				GC.Collect();
