@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.Runtime;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -159,11 +157,9 @@ namespace 線稿抽取測試0003
 					int colorRed;
 					int colorGreen;
 					int colorBlue;
-					int color = 0;
 					int Radius;
 					int pix;
 					Radius = 1;
-					pix = 0;
 					// The window side is 2*Radius+1, so Radius 1 averages 3x3 = 9 pixels.
 					pix = 3 + (Radius - 1) * 2;
 					// The bounds keep the farthest window offset, Radius rows plus Radius pixels,
@@ -217,11 +213,6 @@ namespace 線稿抽取測試0003
 						if (colorRed < 0)
 						{
 							colorRed = 0;
-						}
-
-						if (color > 255)
-						{
-							color = 255;
 						}
 
 						rgbValues[i] = Convert.ToByte(colorBlue);
@@ -402,7 +393,6 @@ namespace 線稿抽取測試0003
 				int pix;
 				// Radius 1–3 gives windows 3, 5 and 7 pixels wide.
 				Radius = TrackBar2.Value;
-				pix = 0;
 				pix = 3 + (Radius - 1) * 2;
 				// The lookup multiplies by the gain. Its index is the averaged gray, always 0–255.
 				var colorval = new int[256];
@@ -495,13 +485,11 @@ namespace 線稿抽取測試0003
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				Bitmap bmpimg = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(OpenFileDialog1.FileName)));
-				int w = 0;
-				w = bmpimg.Width;
-				int h = 0;
-				h = bmpimg.Height;
+				int w = bmpimg.Width;
+				int h = bmpimg.Height;
 				// Images of 100 pixels or less in either dimension are refused. Larger ones are
 				// shared by all four boxes, with PictureBox4 keeping the original for extraction.
-				if (w <= 100 | h <= 100)
+				if (w <= 100 || h <= 100)
 				{
 					MessageBox.Show("圖片的長度和寬度必須大於100像素");
 				}
