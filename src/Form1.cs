@@ -119,7 +119,7 @@ namespace 線稿抽取測試0003
 			// Integer division maps 10–50 to a gain of 1–5: 10–19 all give 1, and only 50 gives 5.
 			showclr = TrackBar4.Value / 10;
 			// Each pass blurs the previous pass's output, so a value of 3 blurs three times.
-			for (int sc = 1, loopTo = TrackBar1.Value; sc <= loopTo; sc++)
+			for (int sc = 1; sc <= TrackBar1.Value; sc++)
 			{
 				try
 				{
@@ -152,8 +152,6 @@ namespace 線稿抽取測試0003
 					Marshal.Copy(outparr, outrgbValues, 0, outbytes);
 					int inw;
 					inw = inbm.Width;
-					int last;
-					last = bytes;
 					int colorRed;
 					int colorGreen;
 					int colorBlue;
@@ -164,15 +162,15 @@ namespace 線稿抽取測試0003
 					pix = 3 + (Radius - 1) * 2;
 					// The bounds keep the farthest window offset, Radius rows plus Radius pixels,
 					// inside the buffer. Pixels outside this range keep their input values.
-					for (int i = inw * Radius * 4 + Radius * 4, loopTo1 = last - 4 - inw * Radius * 4 - Radius * 4; i <= loopTo1; i += 4)
+					for (int i = inw * Radius * 4 + Radius * 4; i <= bytes - 4 - inw * Radius * 4 - Radius * 4; i += 4)
 					{
 						colorBlue = 0;
 						colorGreen = 0;
 						colorRed = 0;
 
-						for (int ii = 0, loopTo2 = pix - 1; ii <= loopTo2; ii++)
+						for (int ii = 0; ii < pix; ii++)
 						{
-							for (int iii = 0, loopTo3 = pix - 1; iii <= loopTo3; iii++)
+							for (int iii = 0; iii < pix; iii++)
 							{
 								// Offsets run from +Radius down to -Radius rows and columns around
 								// i.
@@ -269,7 +267,7 @@ namespace 線稿抽取測試0003
 				int colorBlue = 0;
 				// Weight clr/10 goes to the original and (10-clr)/10 to the blur, so clr 1 keeps
 				// 90% blur.
-				for (int i = 0, loopTo4 = bytes - 4; i <= loopTo4; i += 4)
+				for (int i = 0; i <= bytes - 4; i += 4)
 				{
 					if (clr == 1)
 					{
@@ -383,8 +381,6 @@ namespace 線稿抽取測試0003
 
 				int inw;
 				inw = inbm.Width;
-				int last;
-				last = bytes;
 				int colorRed;
 				int colorGreen;
 				int colorBlue;
@@ -400,13 +396,13 @@ namespace 線稿抽取測試0003
 				{
 					colorval[i] = i * showclr;
 				}
-				for (int i = inw * Radius * 4 + Radius * 4, loopTo4 = last - 4 - inw * Radius * 4 - Radius * 4; i <= loopTo4; i += 4)
+				for (int i = inw * Radius * 4 + Radius * 4; i <= bytes - 4 - inw * Radius * 4 - Radius * 4; i += 4)
 				{
 					colorBlue = 0;
 					colorGreen = 0;
 					colorRed = 0;
-					for (int ii = 0, loopTo5 = pix - 1; ii <= loopTo5; ii++)
-						for (int iii = 0, loopTo6 = pix - 1; iii <= loopTo6; iii++)
+					for (int ii = 0; ii < pix; ii++)
+						for (int iii = 0; iii < pix; iii++)
 						{
 							colorBlue = colorBlue + outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4];
 							colorGreen = colorGreen + outrgbValues[i + inw * Radius * 4 + Radius * 4 - inw * ii * 4 - iii * 4 + 1];
